@@ -23,6 +23,11 @@ namespace FENLAVIA.FlowNChart
     {
         public static bool DebugMode { get; set; }
 
+        /// <summary>
+        /// The key file, under CommonApplicationData\devtag\FlowNChart\
+        /// </summary>
+        const string ProductKeyFileName = "FlowNChart.key";
+
         OfficeLicenseManager FlowNChartLicenseManager { get; set; }
         bool IsTrialVersion { get; set; }
         bool TrialVersionExpired { get; set; }
@@ -150,8 +155,9 @@ namespace FENLAVIA.FlowNChart
 
 
         /// <summary>
-        /// A missing or empty product key counts as a trial even when the trial flag is false. In
-        /// that case the trial flag and the start date are written back to the key file.
+        /// A missing or empty product key with the trial flag still false begins the trial: the
+        /// trial flag and the start date are written to the key file. A running trial counts from
+        /// the stored start date.
         /// </summary>
         void CheckTrialVersion()
         {
@@ -159,7 +165,7 @@ namespace FENLAVIA.FlowNChart
             string productKey = FlowNChartLicenseManager.ProductKeyFile.ReadProductKey();
             DateTime startDate = FlowNChartLicenseManager.ProductKeyFile.ReadStartDate();
 
-            if (IsTrialVersion || string.IsNullOrEmpty(productKey))
+            if (!IsTrialVersion && string.IsNullOrEmpty(productKey))
             {
                 IsTrialVersion = true;
                 startDate = DateTime.Now;
