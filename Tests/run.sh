@@ -4,6 +4,6 @@
 set -e
 cd "$(dirname "$0")/.."
 python3 stubs/digistore24_server.py 2>/dev/null &
-trap "kill $!" EXIT
+trap "kill $! 2>/dev/null || true" EXIT
 dotnet build Tests/Tests.csproj
 MONO_IOMAP=all mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe Tests/bin/Debug/net48/Tests.dll

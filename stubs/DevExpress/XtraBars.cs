@@ -29,6 +29,7 @@ namespace DevExpress.XtraBars
         {
             AutoSize = true;
             UseMnemonic = false;
+            Padding = new Padding(4, 0, 4, 0);
         }
 
         public event ItemClickEventHandler ItemClick;
