@@ -41,7 +41,7 @@ namespace FENLAVIA.Tests
         [Theory]
         [InlineData("CD123-45678-9ABCD-EFGH1-23456")]
         [InlineData("")]
-        public void MadeUpEmptyAndMalformedKeysAreNotValid(string productKey)
+        public void MadeUpAndEmptyKeysAreNotValid(string productKey)
         {
             LicenseManager.UpdateProductKey(productKey);
 

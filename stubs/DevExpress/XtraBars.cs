@@ -9,11 +9,7 @@ namespace DevExpress.XtraBars
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-    public class ItemClickEventArgs : EventArgs
-    {
-        public ItemClickEventArgs(BarButtonItem item) { Item = item; }
-        public BarButtonItem Item { get; }
-    }
+    public class ItemClickEventArgs : EventArgs { }
 
     /// <summary>
     /// A button that shows its Caption, has its Description as tooltip, raises ItemClick when
@@ -51,7 +47,7 @@ namespace DevExpress.XtraBars
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
-            ItemClick?.Invoke(this, new ItemClickEventArgs(this));
+            ItemClick?.Invoke(this, new ItemClickEventArgs());
         }
     }
 }

@@ -16,7 +16,7 @@ namespace FENLAVIA.OfficeBase.Licensing
         /// App.config setting: the address of the DigiStore24 licence server, to which the
         /// escaped purchase id is appended.
         /// </summary>
-        public const string DigiStore24ServerSetting = "DigiStore24LicenseServerUrl";
+        const string DigiStore24ServerSetting = "DigiStore24LicenseServerUrl";
 
         static OfficeLicenseManager _instance;
 
