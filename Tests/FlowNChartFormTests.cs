@@ -53,7 +53,7 @@ namespace FENLAVIA.Tests
         [Fact]
         public void AboutShowsTheKeyAndTheEditionReadFromIt()
         {
-            const string refusedKey = "CX123-45678-9ABCD-EFGH1-23456";
+            const string refusedKey = "CD123-45678-9ABCD-EFGH1-23456";
             using (var dialog = new AboutDialog(refusedKey))
             {
                 string text = string.Join("\n", Texts(dialog));
