@@ -69,6 +69,10 @@ namespace FENLAVIA.Tests
             IntPtr handle = form.Handle;
 
             FindButton(form, "Help").AccessibilityObject.DoDefaultAction();
+            bool shortcutRan = false;
+            form.ContextMenu = new ContextMenu(new[] { new MenuItem("Shortcut", (sender, e) => shortcutRan = true, Shortcut.F2) });
+            var keyDown = Message.Create(handle, 0x100 /* WM_KEYDOWN */, (IntPtr)Keys.F2, IntPtr.Zero);
+            Assert.True(form.PreProcessMessage(ref keyDown) && shortcutRan);
             FindButton(form, "Exit").AccessibilityObject.DoDefaultAction();
 
             Assert.True(form.IsDisposed);

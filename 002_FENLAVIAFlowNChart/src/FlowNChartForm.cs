@@ -300,7 +300,7 @@ namespace FENLAVIA.FlowNChart
 
         /// <summary>
         /// F1 opens help from anywhere in the form and is reported as handled. All other keys
-        /// return false.
+        /// go on to the base command-key processing.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
@@ -309,7 +309,7 @@ namespace FENLAVIA.FlowNChart
                 ShowHelp();
                 return true;
             }
-            return false;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void FlowNChartForm_FormClosing(object sender, FormClosingEventArgs e)
