@@ -75,7 +75,7 @@ namespace FENLAVIA.FlowNChart
             this.Controls.Add(this.ribbonControl1);
             this.Text = "FlowNChart";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FlowNChartForm_FormClosing);
-            this.Load += new System.EventHandler(this.DiagramDesignerForm_Load);
+            this.Load += new System.EventHandler(this.FlowNChartForm_Load);
             this.Shown += new System.EventHandler(this.FlowNChartForm_Shown);
             this.ResumeLayout(false);
         }

@@ -147,7 +147,7 @@ namespace FENLAVIA.FlowNChart
         /// The license manager is created here, so anything that touches FlowNChartLicenseManager
         /// must run after Load, e.g. from Shown or a ribbon click.
         /// </summary>
-        private void DiagramDesignerForm_Load(object sender, EventArgs e)
+        private void FlowNChartForm_Load(object sender, EventArgs e)
         {
             string ProductKeyFilePath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\devtag\FlowNChart\" + ProductKeyFileName;
             FlowNChartLicenseManager = OfficeLicenseManager.Instance(ProductKeyFilePath);
