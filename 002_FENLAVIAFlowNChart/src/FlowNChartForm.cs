@@ -15,6 +15,7 @@ using FENLAVIA.Common.Utilities;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars;
 using DevExpress.Diagram.Core;
+using FENLAVIA.OfficeBase.Configuration;
 using FENLAVIA.OfficeBase.Licensing;
 
 namespace FENLAVIA.FlowNChart
@@ -47,7 +48,7 @@ namespace FENLAVIA.FlowNChart
 
         void InitializeLanguage()
         {
-            FormLocalizer.Instance().LoadLanguage(@"Software\dalvirex\FlowNChart");  
+            FormLocalizer.Instance().LoadLanguage(RegistryManager.ProductFlowNChartKey);  
         }
 
         void InitializeApplication()
@@ -244,7 +245,7 @@ namespace FENLAVIA.FlowNChart
             {
                 ProductLanguage productLanguage = dlg.ProductLanguageCode;
 
-                FormLocalizer.Instance().UpdateLanguage(@"Software\dalvirex\FlowNChart", productLanguage);
+                FormLocalizer.Instance().UpdateLanguage(RegistryManager.ProductFlowNChartKey, productLanguage);
 
                 UpdateUIByLanguage();
 
