@@ -72,7 +72,7 @@ namespace FENLAVIA.FlowNChart
             barButtonItemAbout.Description = string.Format(Properties.LanguageStrings.barButtonItemAboutDescription, AssemblyProduct);
 
             barButtonItemHelp.Caption = Properties.LanguageStrings.barButtonItemHelpCaption;
-            barButtonItemHelp.Description = string.Format(Properties.LanguageStrings.barButtonItemHelpDescription);
+            barButtonItemHelp.Description = Properties.LanguageStrings.barButtonItemHelpDescription;
 
             barButtonItemBuyOrUnlock.Caption = Properties.LanguageStrings.buyAndUnlockItemCaption;
             barButtonItemBuyOrUnlock.Description = Properties.LanguageStrings.buyAndUnlockItemDescription;
